@@ -1,0 +1,73 @@
+#pragma warning disable 1591
+
+namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
+    using System;
+    using System.Diagnostics;
+    using System.Windows;
+    using System.Windows.Automation;
+    using System.Windows.Controls;
+    using System.Windows.Controls.Primitives;
+    using System.Windows.Ink;
+    using System.Windows.Markup;
+    using System.Windows.Media.Animation;
+    using System.Windows.Media.Effects;
+    using System.Windows.Media.Media3D;
+    using System.Windows.Media.TextFormatting;
+    
+    
+    /// <summary>
+    /// MMChgbal_Result
+    /// </summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("MMChgbal.MMChgbal_Result")]
+    public partial class MMChgbal_Result : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
+        
+        internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab0;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tabStatus;
+        
+        private bool _contentLoaded;
+
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/chargebal/mmchgbal_res" +
+                    "ult.xaml", System.UriKind.Relative);
+            
+            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Chargebal.Van\MMChgbal_Result.xaml"
+            System.Windows.Application.LoadComponent(this, resourceLocater);
+            
+            #line default
+            #line hidden
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId)
+            {
+            case 1:
+            this.tabInput = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
+            return;
+            case 2:
+            this.tab0 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 3:
+            this.tabStatus = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            }
+            this._contentLoaded = true;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -3,11 +3,9 @@ using System.Windows.Controls;
 using System.Windows;
 
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MMControls.Presentation;
 using BelneLia.LanroVex.Localization.Properties;
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.AspenCxs.CxsViewModel.ViewData;
-using BelneLia.LanroVex.MM;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 {

@@ -1,6 +1,5 @@
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MM;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 {

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MM;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 {

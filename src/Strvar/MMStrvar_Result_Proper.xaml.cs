@@ -4,7 +4,6 @@ using BelneLia.AspenCxs;
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.AspenCxs.CxsViewModel.ViewData;
 using BelneLia.LanroVex.MMControls;
-using BelneLia.LanroVex.MM;
 using BelneLia.LanroVex.Localization.Properties;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar

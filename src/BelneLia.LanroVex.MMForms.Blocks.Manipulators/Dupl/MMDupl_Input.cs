@@ -1,5 +1,5 @@
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using System.Windows;
     
     

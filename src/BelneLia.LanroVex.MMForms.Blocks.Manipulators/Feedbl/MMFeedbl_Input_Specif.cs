@@ -10,7 +10,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Feedbl {
     public partial class MMFeedbl_Input_Specif : BelneLia.LanroVex.MMControls.MMTabPage {
         
         public MMFeedbl_Input_Specif() {
-            this.ViewModelType = typeof(MMFeedbl_Input_Specif_ViewModel);
+            this.ViewModelType = typeof(Strvar.MMStrvar_Input_Specif_ViewModel);
             this.InitializeComponent();
         }
     }

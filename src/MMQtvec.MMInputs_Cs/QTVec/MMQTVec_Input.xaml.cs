@@ -4,8 +4,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.QTVec
     using System.Windows.Controls;
 
     using BelneLia.LanroVex.MMControls;
-    using BelneLia.CydaRa.CxsViewModel;
-    using Microsoft.Practices.Composite.Events;
+    using BelneLia.AspenCxs.CxsViewModel;
 
     public class MMQTVec_Input_ViewModel : MMTabPageViewModel
     {
@@ -71,7 +70,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.QTVec
     /// Interaction logic for MMQTVec_Input.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMQtvec.MMQTVec_Input")]
-    public partial class MMQTVec_Input : MMTabTemplate
+    public partial class MMQTVec_Input : BelneLia.LanroVex.MMControls.MMTabTemplate
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMQTVec_Input"/> class.

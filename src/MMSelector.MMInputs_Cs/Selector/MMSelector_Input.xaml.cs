@@ -4,8 +4,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     using System.Windows.Controls;
 
     using BelneLia.LanroVex.MMControls;
-    using BelneLia.CydaRa.CxsViewModel;
-    using Microsoft.Practices.Composite.Events;
+    using BelneLia.AspenCxs.CxsViewModel;
 
     public class MMSelector_Input_ViewModel : MMTabPageViewModel
     {
@@ -191,7 +190,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     /// Interaction logic for MMSelector_Input.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMSelector.MMSelector_Input")]
-    public partial class MMSelector_Input : MMTabTemplate
+    public partial class MMSelector_Input : BelneLia.LanroVex.MMControls.MMTabTemplate
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMSelector_Input"/> class.

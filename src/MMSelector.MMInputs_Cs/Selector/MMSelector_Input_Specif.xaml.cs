@@ -3,9 +3,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     using System.Windows;
     using System.Windows.Controls;
 
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.LanroVex.MMControls;
-    using Microsoft.Practices.Composite.Events;
 
     public class MMSelector_Input_Specif_ViewModel : MMTabPageViewModel
     {
@@ -33,7 +32,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     /// Interaction logic for MMSelector_Input_Specif.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMSelector.MMSelector_Input_Specif")]
-    public partial class MMSelector_Input_Specif : MMTabPage
+    public partial class MMSelector_Input_Specif : BelneLia.LanroVex.MMControls.MMTabPage
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMSelector_Input_Specif"/> class.

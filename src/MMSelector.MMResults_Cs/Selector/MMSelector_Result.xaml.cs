@@ -3,9 +3,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     using System.Windows;
     using System.Windows.Controls;
 
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.LanroVex.MMControls;
-    using Microsoft.Practices.Composite.Events;
 
     public class MMSelector_Result_ViewModel : MMTabPageViewModel
     {
@@ -18,7 +17,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     /// Interaction logic for MMSelector_Result.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMSelector.MMSelector_Result")]
-    public partial class MMSelector_Result : MMTabTemplate
+    public partial class MMSelector_Result : BelneLia.LanroVex.MMControls.MMTabTemplate
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMSelector_Result"/> class.

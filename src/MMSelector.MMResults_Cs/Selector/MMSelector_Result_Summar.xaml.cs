@@ -3,9 +3,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     using System.Windows;
     using System.Windows.Controls;
 
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.LanroVex.MMControls;
-    using Microsoft.Practices.Composite.Events;
 
     public class MMSelector_Result_Summar_ViewModel : MMTabPageViewModel
     {
@@ -32,7 +31,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Selector
     /// Interaction logic for MMSelector_Result_Summar.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMSelector.MMSelector_Result_Summar")]
-    public partial class MMSelector_Result_Summar : MMTabPage
+    public partial class MMSelector_Result_Summar : BelneLia.LanroVex.MMControls.MMTabPage
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMSelector_Result_Summar"/> class.

@@ -4,9 +4,8 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
     using System.Windows.Input;
     using System.Windows.Controls;
 
-    using BelneLia.CydaRa.CxsViewModel;
+    using BelneLia.AspenCxs.CxsViewModel;
     using BelneLia.LanroVex.MMControls;
-    using Microsoft.Practices.Composite.Events;
 
     public class MMStrvar_RTOpt_Input_ViewModel : MMTabPageViewModel
     {
@@ -90,7 +89,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
     /// Interaction logic for MMStrvar_RTOpt_Input.xaml
     /// </summary>
     [System.Runtime.InteropServices.ProgId("MMStrvar.MMStrvar_RTOpt_Input")]
-    public partial class MMStrvar_RTOpt_Input : MMTabPage
+    public partial class MMStrvar_RTOpt_Input : BelneLia.LanroVex.MMControls.MMTabPage
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="MMStrvar_RTOpt_Input"/> class.

@@ -4,8 +4,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
     using System.Windows.Controls;
 
     using BelneLia.LanroVex.MMControls;
-    using BelneLia.CydaRa.CxsViewModel;
-    using Microsoft.Practices.Composite.Events;
+    using BelneLia.AspenCxs.CxsViewModel;
 
     /// <summary>
     /// Interaction logic for MMStrvar_Result_Proper.xaml

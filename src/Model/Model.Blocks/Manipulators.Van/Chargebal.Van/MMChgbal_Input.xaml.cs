@@ -3,7 +3,7 @@ using BelneLia.LanroVex.MMForms;
 using System.Windows;
 using System.Windows.Controls;
 using System.Runtime.InteropServices;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal
 {

@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
     /// <summary>
     /// MMChgbal_Input
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMChgbal.MMChgbal_Input")]
     public partial class MMChgbal_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
         
         internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;

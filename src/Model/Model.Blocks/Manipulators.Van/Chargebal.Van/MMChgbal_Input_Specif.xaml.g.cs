@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
     /// <summary>
     /// MMChgbal_Input_Specif
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMChgbal.MMChgbal_Input_Specif")]
     public partial class MMChgbal_Input_Specif : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
         
         internal BelneLia.LanroVex.MMControls.MMLabel lbtuCutoff_label;

@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
     /// <summary>
     /// MMClchng_Input
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMClchng.MMClchng_Input")]
     public partial class MMClchng_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
         
         internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;

@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
     /// <summary>
     /// MMClchng_Input_Diagno
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMClchng.MMClchng_Input_Diagno")]
     public partial class MMClchng_Input_Diagno : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
         
         private bool _contentLoaded;

@@ -1,5 +1,5 @@
 using BelneLia.LanroVex.MMControls;
-using BelneLia.CydaRa.CxsViewModel;
+using BelneLia.AspenCxs.CxsViewModel;
 
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng

@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
     /// <summary>
     /// MMDupl_Input_Eoopti
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMDupl.MMDupl_Input_Eoopti")]
     public partial class MMDupl_Input_Eoopti : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
         
         internal BelneLia.LanroVex.MMControls.MMGroupBox MMFrame1;

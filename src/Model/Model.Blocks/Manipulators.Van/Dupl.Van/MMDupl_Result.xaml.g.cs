@@ -18,7 +18,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
     /// <summary>
     /// MMDupl_Result
     /// </summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("MMDupl.MMDupl_Result")]
     public partial class MMDupl_Result : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
         
         internal BelneLia.LanroVex.MMControls.MMTabStrip tabResults;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection.Metadata;
@@ -31,6 +32,23 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
                 int ldtoken = Enumerable.Range(0, il.Length - 4).First(i => il[i] == 0xD0 && il[i + 4] == 0x02);
                 EntityHandle handle = MetadataTokens.EntityHandle(BitConverter.ToInt32(il, ldtoken + 1));
                 return Name(md, md.GetTypeDefinition((TypeDefinitionHandle)handle));
+            }
+        }
+
+        /// <summary>
+        /// Each view's class and the resource URI that its InitializeComponent loads, read from that method's IL.
+        /// </summary>
+        internal static Dictionary<string, string> ComponentUris()
+        {
+            using (PEReader pe = new PEReader(File.OpenRead(AssemblyPath)))
+            {
+                MetadataReader md = pe.GetMetadataReader();
+                return md.TypeDefinitions.Select(md.GetTypeDefinition)
+                    .SelectMany(type => type.GetMethods().Select(md.GetMethodDefinition)
+                        .Where(m => md.GetString(m.Name) == "InitializeComponent")
+                        .Select(m => new { View = Name(md, type), Il = pe.GetMethodBody(m.RelativeVirtualAddress).GetILBytes() }))
+                    .ToDictionary(v => v.View, v => md.GetUserString(MetadataTokens.UserStringHandle(
+                        BitConverter.ToInt32(v.Il, Array.IndexOf(v.Il, (byte)0x72) + 1) & 0xFFFFFF)));
             }
         }
 

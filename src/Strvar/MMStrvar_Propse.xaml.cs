@@ -1,8 +1,20 @@
+using System.Runtime.InteropServices;
+
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 {
+    [ProgId("MMStrvar.MMStrvar_Propse")]
+    public partial class MMStrvar_Propse : MMTabTemplate
+    {
+        public MMStrvar_Propse()
+        {
+            ViewModelType = typeof(MMStrvar_Propse_ViewModel);
+            InitializeComponent();
+        }
+    }
+
     public class MMStrvar_Propse_ViewModel : MMTabPageViewModel
     {
         public static readonly CxvPropertyDeclaration entspc_Property = CxvPropertyDeclaration.Register("entspc", typeof(MMStrvar_Propse_ViewModel),

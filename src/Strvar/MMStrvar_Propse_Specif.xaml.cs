@@ -1,8 +1,20 @@
+using System.Runtime.InteropServices;
+
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.LanroVex.MMControls;
 
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 {
+    [ProgId("MMStrvar.MMStrvar_Propse_Specif")]
+    public partial class MMStrvar_Propse_Specif : MMTabPage
+    {
+        public MMStrvar_Propse_Specif()
+        {
+            ViewModelType = typeof(MMStrvar_Propse_Specif_ViewModel);
+            InitializeComponent();
+        }
+    }
+
     public class MMStrvar_Propse_Specif_ViewModel : MMTabPageViewModel
     {
         public static readonly CxvPropertyDeclaration grdprpsecsum_GridData_Property = CxvPropertyDeclaration.Register("grdprpsecsum_GridData", typeof(MMStrvar_Propse_Specif_ViewModel),

@@ -8,10 +8,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
     /// </summary>
     internal static class Host
     {
-        internal const string Main = "Top.Data.Blocks.B1";
+        internal const string Main = "Top.Data.Hierarchy.H1.Data.Blocks.B1";
 
         /// <summary>
-        /// Each entry is "path=value" or "path[attribute]=value", the path below the block.
+        /// Each entry is "path=value" or "path[attribute]=value", the path below the block, or "@parameter=value".
         /// </summary>
         internal static T Open<T>(params string[] data) where T : MMViewModel, new()
         {
@@ -26,6 +26,11 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
             foreach (string entry in data)
             {
                 string[] pair = entry.Split('=');
+                if (pair[0].StartsWith("@"))
+                {
+                    vm.Parameters[pair[0].Substring(1)] = pair[1];
+                    continue;
+                }
                 string[] path = pair[0].TrimEnd(']').Split('[');
                 DataNode node = vm.Data.Create(Main + "." + path[0]);
                 if (path.Length > 1)

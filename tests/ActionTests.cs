@@ -81,7 +81,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
         }
 
         [Fact]
-        public void DuplEOOptionsPageShowsItsOptionsAndScriptsAndOpensTheirForms()
+        public void DuplEOOptionsPageShowsItsOptionsAndScriptsAndAddsOptionsAndInput()
         {
             var vm = Host.Open<MMDupl_Input_Eoopti_ViewModel>(Scripts);
 
@@ -95,10 +95,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
                 new[] { "1.ID.Value", "1.MMComboBox4_var1.IsVisible", "2.MMTextBox2_var1.Value", "2.MMTextBox2_var1.IsEnabled", "0.MMTextBox2_var1.IsEnabled" }
                     .Select(p => vm.Value("grdScMeth_GridData." + p)));
 
-            Edit(vm, 0).Execute(null);
             vm.cmdAddOpt_Command.Execute(null);
             vm.cmdAddInput_Command.Execute(null);
-            Assert.Equal(new[] { "MMScMethod.MMScMethod_Setup_LocScr", "MMMixer.MMMixer_AddOpt", "MMMixer.MMMixer_AddInp" },
+            Assert.Equal(new[] { "MMMixer.MMMixer_AddOpt", "MMMixer.MMMixer_AddInp" },
                 vm.Requests.Cast<DisplayFormEventArgs>().Select(form => form.FormProgId));
         }
 

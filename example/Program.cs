@@ -74,11 +74,11 @@ internal static class Program
         for (int i = 0; i < lines.Length; i++)
         {
             string line = lines[i].Trim();
-            Match match = DataLine.Match(line);
             if (line.Length == 0 || line.StartsWith("#"))
             {
                 continue;
             }
+            Match match = DataLine.Match(line);
             if (!match.Success)
             {
                 throw new FormatException(file + ":" + (i + 1) + ": cannot read: " + line);

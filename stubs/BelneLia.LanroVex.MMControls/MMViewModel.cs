@@ -276,9 +276,10 @@ namespace BelneLia.LanroVex.MMControls
 
         private string ExpandName(string name)
         {
-            if (ParameterHolder(name) != null)
+            MMViewModel holder = ParameterHolder(name);
+            if (holder != null)
             {
-                return CxsConverter.ValueToString(ResolveParameter(name, null));
+                return CxsConverter.ValueToString(holder.Parameters[name]);
             }
             for (MMViewModel vm = this; vm != null; vm = vm.Parent)
             {

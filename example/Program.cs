@@ -3,12 +3,14 @@
 //   dotnet run --project example -- <data file> <view model class> [<path>=<value> | select=<row>[,<row>] | run=<command>]...
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
+using BelneLia.AspenCxs;
 using BelneLia.AspenCxs.CxsViewModel;
 using BelneLia.AspenCxs.CxsViewModel.CompositeEvents;
 using BelneLia.AspenCxs.CxsViewModel.ViewData;
@@ -35,8 +37,13 @@ internal static class Program
             foreach (string action in args.Skip(2))
             {
                 Act(vm, action);
+                vm.UpdateData();
             }
             Print(vm, string.Empty);
+            foreach (KeyValuePair<string, object> parameter in vm.Parameters)
+            {
+                Console.WriteLine("@" + parameter.Key + " = " + CxsConverter.ValueToString(parameter.Value));
+            }
             vm.Requests.ForEach(request => Console.WriteLine(Describe(request)));
             return 0;
         }

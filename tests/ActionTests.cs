@@ -64,6 +64,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
             var rows = ((IList)vm.grdprpsecsum_GridData).Cast<MMViewModel>().Select(row =>
                 new[] { "cboP_STYPE_0_var1", "MMTextBox4_var1", "MMTextBox5_var1" }.Select(p => row.Value(p + ".Value")));
             Assert.Equal(new[] { new object[] { "PS-A", "TBPT", "C" }, new object[] { "PS-B", "VFRAC", null }, new object[] { null, null, null } }, rows);
+
+            vm.SetViewPropertyPath("grdprpsecsum_GridData.2.cboP_STYPE_0_var1.Value", "PS-C");
+            Assert.Equal(new object[] { "PS-A", "PS-B", "PS-C", null }, ((IList)vm.grdprpsecsum_GridData).Cast<MMViewModel>().Select(row => row.Value("cboP_STYPE_0_var1.Value")));
         }
 
         [Theory]

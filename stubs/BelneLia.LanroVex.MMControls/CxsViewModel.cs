@@ -336,7 +336,13 @@ namespace BelneLia.AspenCxs.CxsViewModel
             List<MMViewModel> rows = children.Select((child, i) => Row(owner, IndexBasis.UseChildId ? child.Name : "#" + i)).ToList();
             if (IndexBasis.UseChildId)
             {
-                rows.Add(Row(owner, string.Empty));
+                // The row for a new entry takes an id that no entry has, so that what is entered there makes one.
+                int id = 1;
+                while (children.Exists(child => child.Name == id.ToString(CultureInfo.InvariantCulture)))
+                {
+                    id++;
+                }
+                rows.Add(Row(owner, id.ToString(CultureInfo.InvariantCulture)));
             }
             return rows;
         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
+namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
     using System;
     using System.Diagnostics;
     using System.Windows;
@@ -16,21 +16,13 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
     
     
     /// <summary>
-    /// MMChgbal_Input_Specif
+    /// MMDupl_Result
     /// </summary>
-    public partial class MMChgbal_Input_Specif : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
+    public partial class MMDupl_Result : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
         
-        internal BelneLia.LanroVex.MMControls.MMLabel lbtuCutoff_label;
+        internal BelneLia.LanroVex.MMControls.MMTabStrip tabResults;
         
-        internal BelneLia.LanroVex.MMControls.MMVariableEdit lbtuCutoff;
-        
-        internal BelneLia.LanroVex.MMControls.MMLabel lbtuTol_label;
-        
-        internal BelneLia.LanroVex.MMControls.MMVariableEdit lbtuTol;
-        
-        internal BelneLia.LanroVex.MMControls.MMLabel cboMessage_label;
-        
-        internal BelneLia.LanroVex.MMControls.MMComboEdit cboMessage;
+        internal BelneLia.LanroVex.MMControls.MMTabItem tabStatus;
         
         private bool _contentLoaded;
 
@@ -44,10 +36,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
                 return;
             }
             _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/chargebal/mmchgbal_inp" +
-                    "ut_specif.xaml", System.UriKind.Relative);
+            System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/dupl/mmdupl_result.x" +
+                    "aml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Chargebal.Van\MMChgbal_Input_Specif.xaml"
+            #line 1 "MMDupl_Result.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default
@@ -61,22 +53,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
             switch (connectionId)
             {
             case 1:
-            this.lbtuCutoff_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
+            this.tabResults = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
             return;
             case 2:
-            this.lbtuCutoff = ((BelneLia.LanroVex.MMControls.MMVariableEdit)(target));
-            return;
-            case 3:
-            this.lbtuTol_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
-            return;
-            case 4:
-            this.lbtuTol = ((BelneLia.LanroVex.MMControls.MMVariableEdit)(target));
-            return;
-            case 5:
-            this.cboMessage_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
-            return;
-            case 6:
-            this.cboMessage = ((BelneLia.LanroVex.MMControls.MMComboEdit)(target));
+            this.tabStatus = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
             return;
             }
             this._contentLoaded = true;

@@ -16,21 +16,21 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
     
     
     /// <summary>
-    /// MMChgbal_Input
+    /// MMChgbal_Input_Specif
     /// </summary>
-    public partial class MMChgbal_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
+    public partial class MMChgbal_Input_Specif : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
         
-        internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;
+        internal BelneLia.LanroVex.MMControls.MMLabel lbtuCutoff_label;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tab0;
+        internal BelneLia.LanroVex.MMControls.MMVariableEdit lbtuCutoff;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tab1;
+        internal BelneLia.LanroVex.MMControls.MMLabel lbtuTol_label;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tab2;
+        internal BelneLia.LanroVex.MMControls.MMVariableEdit lbtuTol;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tab3;
+        internal BelneLia.LanroVex.MMControls.MMLabel cboMessage_label;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tabInfo;
+        internal BelneLia.LanroVex.MMControls.MMComboEdit cboMessage;
         
         private bool _contentLoaded;
 
@@ -45,9 +45,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
             }
             _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/chargebal/mmchgbal_inp" +
-                    "ut.xaml", System.UriKind.Relative);
+                    "ut_specif.xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Chargebal.Van\MMChgbal_Input.xaml"
+            #line 1 "MMChgbal_Input_Specif.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default
@@ -61,22 +61,22 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
             switch (connectionId)
             {
             case 1:
-            this.tabInput = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
+            this.lbtuCutoff_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
             return;
             case 2:
-            this.tab0 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.lbtuCutoff = ((BelneLia.LanroVex.MMControls.MMVariableEdit)(target));
             return;
             case 3:
-            this.tab1 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.lbtuTol_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
             return;
             case 4:
-            this.tab2 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.lbtuTol = ((BelneLia.LanroVex.MMControls.MMVariableEdit)(target));
             return;
             case 5:
-            this.tab3 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.cboMessage_label = ((BelneLia.LanroVex.MMControls.MMLabel)(target));
             return;
             case 6:
-            this.tabInfo = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.cboMessage = ((BelneLia.LanroVex.MMControls.MMComboEdit)(target));
             return;
             }
             this._contentLoaded = true;

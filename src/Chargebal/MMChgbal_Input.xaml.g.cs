@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
+namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
     using System;
     using System.Diagnostics;
     using System.Windows;
@@ -16,13 +16,21 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
     
     
     /// <summary>
-    /// MMDupl_Result
+    /// MMChgbal_Input
     /// </summary>
-    public partial class MMDupl_Result : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
+    public partial class MMChgbal_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
         
-        internal BelneLia.LanroVex.MMControls.MMTabStrip tabResults;
+        internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;
         
-        internal BelneLia.LanroVex.MMControls.MMTabItem tabStatus;
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab0;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab1;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab2;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab3;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tabInfo;
         
         private bool _contentLoaded;
 
@@ -36,10 +44,10 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
                 return;
             }
             _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/dupl/mmdupl_result.x" +
-                    "aml", System.UriKind.Relative);
+            System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/chargebal/mmchgbal_inp" +
+                    "ut.xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Dupl.Van\MMDupl_Result.xaml"
+            #line 1 "MMChgbal_Input.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default
@@ -53,10 +61,22 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
             switch (connectionId)
             {
             case 1:
-            this.tabResults = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
+            this.tabInput = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
             return;
             case 2:
-            this.tabStatus = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            this.tab0 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 3:
+            this.tab1 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 4:
+            this.tab2 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 5:
+            this.tab3 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 6:
+            this.tabInfo = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
             return;
             }
             this._contentLoaded = true;

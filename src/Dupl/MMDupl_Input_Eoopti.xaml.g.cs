@@ -59,7 +59,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Dupl {
             System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/dupl/mmdupl_input_eoopt" +
                     "i.xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Dupl.Van\MMDupl_Input_Eoopti.xaml"
+            #line 1 "MMDupl_Input_Eoopti.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default

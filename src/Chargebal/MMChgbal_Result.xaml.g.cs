@@ -41,7 +41,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Chargebal {
             System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/chargebal/mmchgbal_res" +
                     "ult.xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Chargebal.Van\MMChgbal_Result.xaml"
+            #line 1 "MMChgbal_Result.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default

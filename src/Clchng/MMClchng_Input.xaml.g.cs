@@ -16,9 +16,15 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
     
     
     /// <summary>
-    /// MMClchng_Input_Diagno
+    /// MMClchng_Input
     /// </summary>
-    public partial class MMClchng_Input_Diagno : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
+    public partial class MMClchng_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
+        
+        internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tab0;
+        
+        internal BelneLia.LanroVex.MMControls.MMTabItem tabInfo;
         
         private bool _contentLoaded;
 
@@ -33,9 +39,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
             }
             _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/clchng/mmclchng_input" +
-                    "_diagno.xaml", System.UriKind.Relative);
+                    ".xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Clchng.Van\MMClchng_Input_Diagno.xaml"
+            #line 1 "MMClchng_Input.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default
@@ -46,6 +52,18 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
+            switch (connectionId)
+            {
+            case 1:
+            this.tabInput = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
+            return;
+            case 2:
+            this.tab0 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            case 3:
+            this.tabInfo = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
+            return;
+            }
             this._contentLoaded = true;
         }
     }

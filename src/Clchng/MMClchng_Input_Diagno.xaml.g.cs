@@ -16,15 +16,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
     
     
     /// <summary>
-    /// MMClchng_Input
+    /// MMClchng_Input_Diagno
     /// </summary>
-    public partial class MMClchng_Input : global::BelneLia.LanroVex.MMControls.MMTabTemplate, System.Windows.Markup.IComponentConnector {
-        
-        internal BelneLia.LanroVex.MMControls.MMTabStrip tabInput;
-        
-        internal BelneLia.LanroVex.MMControls.MMTabItem tab0;
-        
-        internal BelneLia.LanroVex.MMControls.MMTabItem tabInfo;
+    public partial class MMClchng_Input_Diagno : global::BelneLia.LanroVex.MMControls.MMTabPage, System.Windows.Markup.IComponentConnector {
         
         private bool _contentLoaded;
 
@@ -39,9 +33,9 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
             }
             _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri("/BelneLia.LanroVex.MMForms.Blocks.Manipulators;component/clchng/mmclchng_input" +
-                    ".xaml", System.UriKind.Relative);
+                    "_diagno.xaml", System.UriKind.Relative);
             
-            #line 1 "..\..\..\..\..\..\Model\Model.Blocks\Manipulators.Van\Clchng.Van\MMClchng_Input.xaml"
+            #line 1 "MMClchng_Input_Diagno.xaml"
             System.Windows.Application.LoadComponent(this, resourceLocater);
             
             #line default
@@ -52,18 +46,6 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Clchng {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
-            switch (connectionId)
-            {
-            case 1:
-            this.tabInput = ((BelneLia.LanroVex.MMControls.MMTabStrip)(target));
-            return;
-            case 2:
-            this.tab0 = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
-            return;
-            case 3:
-            this.tabInfo = ((BelneLia.LanroVex.MMControls.MMTabItem)(target));
-            return;
-            }
             this._contentLoaded = true;
         }
     }

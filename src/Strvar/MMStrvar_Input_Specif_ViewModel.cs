@@ -194,7 +194,7 @@ namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Strvar
 		private static CxvGroupBoxProperty CreateFrameState()
 		{
 			CxvGroupBoxProperty state = new CxvGroupBoxProperty();
-			((CxvStatePropertyBase)state).IsEnabledCondition = new CxvLogicalTest { DataPath = "@main.CC Nodes.RSTRM" };
+			state.IsEnabledCondition = new CxvLogicalTest { DataPath = "@main.CC Nodes.RSTRM" };
 			return state;
 		}
 

@@ -17,7 +17,7 @@ using Xunit;
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
 {
     /// <summary>
-    /// Jobs 4 to 7: the forms that act through grids, updates and requests to the host.
+    /// The forms that act through grids, updates and requests to the host.
     /// </summary>
     public class ActionTests
     {

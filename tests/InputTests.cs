@@ -14,7 +14,7 @@ using Xunit;
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
 {
     /// <summary>
-    /// Jobs 3 and 4: the input templates' tab statuses and the specification pages.
+    /// The input templates' tab statuses and the specification pages.
     /// </summary>
     public class InputTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace BelneLia.LanroVex.MMForms.Blocks.Manipulators.Tests
 {
     /// <summary>
-    /// Job 2: every form's XAML is compiled into the assembly at the URI that its InitializeComponent loads.
+    /// Every form's XAML is compiled into the assembly at the URI that its InitializeComponent loads.
     /// </summary>
     public class ViewTests
     {
